@@ -1,0 +1,31 @@
+namespace VelvoVia.Common.Ajax.Models
+{
+    /// <seealso cref="VelvoVia.Common.Ajax.Models" />
+    public class LoginResponseData
+    {
+        /// <summary>
+        /// Gets or sets the session token.
+        /// </summary>
+        /// <value>
+        /// The session token.
+        /// </value>
+        public string sessionToken { get; set; }
+
+        /// <summary>
+        /// Gets or sets the user identifier.
+        /// </summary>
+        /// <value>
+        /// The user identifier.
+        /// </value>
+        public string userId { get; set; }
+
+
+        /// <summary>
+        /// Gets or sets the refresh token.
+        /// </summary>
+        /// <value>
+        /// The refresh token.
+        /// </value>
+        public string refreshToken { get; set; }
+    }
+}

@@ -1,0 +1,27 @@
+using System.Text.Json.Serialization;
+
+namespace VelvoVia.Common.Definitions.Device
+{
+  [JsonConverter(typeof(JsonStringEnumConverter))]
+  public enum DeviceMalfunction
+  {
+    CABLE_BREAK_ISSUE = 0,
+    VOLTAGE_INSTABILITY = 1,
+    SIREN_VOLUME_TEST_REQUIRED = 2,
+    CO_SENSOR_MALFUNCTION = 3,
+    CO_SENSOR_LEVEL_EXCEEDED = 4,
+    SMOKE_DETECTOR_CAMERA_MALFUNCTION = 5,
+    MICROWAVE_SENSOR_CALIBRATION_ERROR = 6,
+    ACCELEROMETER_MALFUNCTION = 7,
+    BAD_INPUT_RESISTANCE = 8,
+    BAD_TEMPERATURE = 9,
+    END_OF_LIFE = 10,
+    HARDWARE_MALFUNCTION = 11,
+    MODEM_MALFUNCTION = 12,
+    WIFI_CONNECTION_FAIL = 13,
+    BATTERY_MALFUNCTION = 14,
+    BATTERY_CHARGE_ERROR = 15,
+    SOFTWARE_MALFUNCTION = 16,
+    FLASH_MALFUNCTION = 17
+  }
+}
