@@ -7,7 +7,7 @@ using VideoOS.Platform.Data;
 using VelvoVia.License;
 using VelvoVia.Common.Logging;
 using VelvoVia.Common.Configurations.Settings;
-using VelvoVia.Common.Definitions.ProtocolCommands;
+using static VelvoVia.Common.Definitions.ProtocolCommands;
 using static VelvoVia.Common.Definitions.AjaxCommonDefinitions.Actions;
 using static VelvoVia.Background.VelvoViaBackgroundPlugin;
 using VelvoVia.Common.Definitions.Device;
@@ -29,7 +29,7 @@ namespace VelvoVia.Background
             {
                 if (!AjaxLicenseManager.Instance.LicenciaActiva)
                 {
-                    Logger.LogError(LogSources.License, "Actions will not be performed. License is not active.");
+                    Logger.LogError(LogSources.AjaxLicense, "Actions will not be performed. License is not active.");
                     return;
                 }
 
@@ -39,7 +39,7 @@ namespace VelvoVia.Background
 
                 if (kind != AjaxCommonDefinitions.HubKind && kind != AjaxCommonDefinitions.GroupKind && kind != AjaxCommonDefinitions.DeviceKind)
                 {
-                    Logger.LogInfo(LogSources.BackgroundPlugin, $"Action {actionData.ActionName} will not be performed. Invalid item kind '{kind}'.");
+                    Logger.LogInfo(LogSources.MilestonePlugin_Background_ActionManager, $"Action {actionData.ActionName} will not be performed. Invalid item kind '{kind}'.");
                     return;
                 }
 
@@ -50,20 +50,20 @@ namespace VelvoVia.Background
 
                     if (ajaxItem == null)
                     {
-                        Logger.LogInfo(LogSources.BackgroundPlugin, $"Could not find item of kind '{actionFQID.Kind}' and id '{actionFQID.ObjectId}'");
+                        Logger.LogInfo(LogSources.MilestonePlugin_Background_ActionManager, $"Could not find item of kind '{actionFQID.Kind}' and id '{actionFQID.ObjectId}'");
                         continue;
                     }
 
-                    var id = ajaxItem.GetProperty(AjaxSettingsKey.Id);
+                    var id = ajaxItem.GetProperty(AjaxSettingsKey.ItemId);
                     AjaxItemType type = (AjaxItemType)(-1);
-                    Enum.TryParse(ajaxItem.GetProperty(AjaxSettingsKey.DeviceType), out type);
+                    Enum.TryParse(ajaxItem.GetProperty(AjaxSettingsKey.ItemType), out type);
                     string hubId = string.Empty;
                     if ((type == AjaxItemType.Group || type == AjaxItemType.Device))
-                            hubId = ajaxItem.GetParent().GetProperty(AjaxSettingsKey.Id);
+                            hubId = ajaxItem.GetParent().GetProperty(AjaxSettingsKey.ItemId);
 
-                    DeviceType deviceType=DeviceType.MOTIONPROTECTPLUS;
+                    DeviceType deviceType=DeviceType.MotionProtectPlus;
                     if (type == AjaxItemType.Device)
-                        Enum.TryParse(ajaxItem.GetProperty(AjaxSettingsKey.SubType), out deviceType);
+                        Enum.TryParse(ajaxItem.GetProperty(AjaxSettingsKey.DeviceType), out deviceType);
 
                     VelvoViaHelper.ExecuteCommand(GetStrCommand(actionData), id, hubId, type,deviceType, ref _backgroundPlugin._ajaxManager);                
                 }
@@ -72,7 +72,7 @@ namespace VelvoVia.Background
             }
             catch (Exception ex)
             {
-                Logger.LogError(LogSources.BackgroundPlugin, ex.ToString());
+                Logger.LogError(LogSources.MilestonePlugin_Background_ActionManager, ex.ToString());
             }
         }
 
@@ -120,7 +120,7 @@ namespace VelvoVia.Background
             }
             catch (Exception ex)
             {
-                Logger.LogException(LogSources.BackgroundPlugin, ex, true);
+                Logger.LogException(LogSources.MilestonePlugin_Background_ActionManager, ex, true);
 
                 throw ex;
             }

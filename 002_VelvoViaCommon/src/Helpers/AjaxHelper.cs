@@ -594,9 +594,9 @@ namespace VelvoVia.Common.Helpers
                     break;
                 case AjaxState.Device_Normal:
                     if (previousAjaxState == AjaxState.Device_Trouble)
-                        ajaxEvent = Definitions.Events.AjaxEvents.DeviceTamperRecovered;
+                        ajaxEvent = Definitions.Events.AjaxEvents.DeviceFunctionRecovered;
                     else if (previousAjaxState == AjaxState.Device_Tampered)
-                        ajaxEvent = Definitions.Events.AjaxEvents.GroupArmed;
+                        ajaxEvent = Definitions.Events.AjaxEvents.DeviceTamperRecovered;
                     break;
                 case AjaxState.Device_Activated:
                     ajaxEvent = Definitions.Events.AjaxEvents.DeviceActivated;

@@ -36,7 +36,7 @@ namespace VelvoVia.Common.Ajax.Client.API
 			_userName = userName;
 			_passwordHash = passwordHash;
 
-			_client = new RestClient(BASE_ADDRESS, new Dictionary<string, string>
+			_client = new RestClient(Environment.GetEnvironmentVariable("AJAX_API_URL") ?? BASE_ADDRESS, new Dictionary<string, string>
 			{
 				{ "X-Api-Key", _xApiKey }
 			});
