@@ -42,7 +42,7 @@ namespace VelvoVia.Tests
             new VelvoViaActionManager(plugin).ExecuteAction(arm.ActionId, new Collection<FQID> { hub.FQID }, null);
             new VelvoViaActionManager(plugin).ExecuteAction(Guid.NewGuid(), new Collection<FQID> { hub.FQID }, null);
 
-            Assert.Equal(2, log.Count(m => m.Contains("License is not active")));
+            Assert.Equal(2, log.Count(m => m.Contains("Actions will not be performed. License is not active.")));
             Assert.Equal(HubState.DISARMED, plugin._ajaxManager.GetHubInfo(StandIns.HubId).state);
         }
 
