@@ -116,6 +116,7 @@ namespace VelvoVia.Tests
             var alarm = _events.First(e => e.EventHeader.Message == "DeviceAlarmStart");
             Assert.Equal(ItemOf(AjaxCommonDefinitions.DeviceKind, StandIns.DoorId).FQID.ObjectId, alarm.EventHeader.Source.FQID.ObjectId);
             _plugin.Close();
+            System.Threading.Thread.Sleep(11000); // past the visibility timeout of GetMessages
             Assert.Empty(_queue.GetMessages());
         }
 

@@ -73,6 +73,7 @@ namespace VelvoVia.Tests
             Assert.Equal(SourceObjectType.DOOR_PROTECT, message.body.@event.sourceObjectType);
             Assert.Equal(StandIns.DoorId, message.body.@event.sourceObjectId);
             Assert.True(sqsManager.DeleteMessage(message.receiptHandle));
+            System.Threading.Thread.Sleep(11000); // past the visibility timeout of GetMessages
             Assert.Empty(sqsManager.GetMessages());
         }
 
