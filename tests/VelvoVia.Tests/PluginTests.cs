@@ -1,6 +1,7 @@
 using System;
 using System.Globalization;
 using System.Linq;
+using VelvoVia.Client;
 using VelvoVia.Common.Configurations;
 using VelvoVia.Common.Definitions;
 using VelvoVia.Common.Definitions.Events;
@@ -8,6 +9,7 @@ using VelvoVia.Common.Definitions.Hub;
 using VelvoVia.License;
 using VideoOS.Platform;
 using VideoOS.Platform.Background;
+using VideoOS.Platform.Client;
 using Xunit;
 
 namespace VelvoVia.Tests
@@ -64,6 +66,18 @@ namespace VelvoVia.Tests
             {
                 EnvironmentManager.Instance.EnvironmentType = EnvironmentType.Service;
             }
+        }
+
+        [Fact]
+        public void SmartClient_WorkSpaceLaysOutItsViews()
+        {
+            var workSpace = new VelvoViaWorkSpacePlugin();
+            workSpace.Init();
+            Assert.Equal(("VelvoVia", 3), (workSpace.ViewAndLayoutItem.Name, workSpace.ViewAndLayoutItem.Layout.Length));
+            Assert.Equal(ViewAndLayoutItem.CameraBuiltinId, workSpace.ViewAndLayoutItem.ViewItemId(0));
+            Assert.Equal(VelvoViaDefinition.VelvoViaWorkSpaceViewItemPluginId, workSpace.ViewAndLayoutItem.ViewItemId(1));
+            Assert.Equal(ViewAndLayoutItem.HTMLBuiltinId, workSpace.ViewAndLayoutItem.ViewItemId(2));
+            workSpace.Close();
         }
 
         [Fact]
