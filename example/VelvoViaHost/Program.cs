@@ -39,17 +39,6 @@ catch (ReflectionTypeLoadException ex) { types = ex.Types; } // the WPF classes 
 Type definitionType = types.First(t => t != null && typeof(PluginDefinition).IsAssignableFrom(t) && !t.IsAbstract);
 var definition = (PluginDefinition)Activator.CreateInstance(definitionType);
 
-// The configuration item, as the Management Client saves it
-Guid configurationKind = definitionType.GetField("VelvoViaKind", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null) is Guid kind ? kind : Guid.Empty;
-var configuration = new Item(new FQID(Configuration.Instance.ServerFQID.ServerId, Guid.Empty, new Guid("00000034-0000-0000-0000-0000000000C1"), FolderType.No, configurationKind), "VelvoVia Oficina");
-configuration.Properties[AjaxConfigurationSettingsKey.AjaxApiKey.ToString()] = Setting("VELVOVIA_AJAX_API_KEY", "velvovia-test-api-key");
-configuration.Properties[AjaxConfigurationSettingsKey.AjaxAccountUser.ToString()] = Setting("VELVOVIA_AJAX_USER", "installer@velvovia.local");
-configuration.Properties[AjaxConfigurationSettingsKey.AjaxAccountPasswordHash.ToString()] = VelvoViaCommonUtils.ConvertByteArrayToString(VelvoViaCommonUtils.CalculateHashSHA256(Option("--password", "Velvo-2026")));
-configuration.Properties[AjaxConfigurationSettingsKey.AwsAccessKeyId.ToString()] = Setting("AWS_ACCESS_KEY_ID", "test");
-configuration.Properties[AjaxConfigurationSettingsKey.AwsSecretAccessKey.ToString()] = Setting("AWS_SECRET_ACCESS_KEY", "test");
-configuration.Properties[AjaxConfigurationSettingsKey.EventsQueue.ToString()] = Setting("VELVOVIA_EVENTS_QUEUE", "velvovia-events");
-Configuration.Instance.SaveItemConfiguration(definition.Id, configuration);
-
 Console.WriteLine($"Loading plug-in '{definition.Name}' {definition.VersionString} ({definition.Id}) in the {EnvironmentManager.Instance.EnvironmentType} environment");
 definition.Init();
 
@@ -71,6 +60,16 @@ foreach (ItemNode node in definition.ItemNodes)
 }
 foreach (var action in definition.ActionManager.GetActionDefinitions())
     Console.WriteLine($"ACTION {action.Name}: '{action.SelectionText}' / '{action.DescriptionText}' on {action.ActionItemKind.DefaultText}");
+
+// The configuration item, of the plug-in's top item kind, as the Management Client saves it
+var configuration = new Item(new FQID(Configuration.Instance.ServerFQID.ServerId, Guid.Empty, new Guid("00000034-0000-0000-0000-0000000000C1"), FolderType.No, definition.ItemNodes.First().Kind), "VelvoVia Oficina");
+configuration.Properties[AjaxConfigurationSettingsKey.AjaxApiKey.ToString()] = Setting("VELVOVIA_AJAX_API_KEY", "velvovia-test-api-key");
+configuration.Properties[AjaxConfigurationSettingsKey.AjaxAccountUser.ToString()] = Setting("VELVOVIA_AJAX_USER", "installer@velvovia.local");
+configuration.Properties[AjaxConfigurationSettingsKey.AjaxAccountPasswordHash.ToString()] = VelvoViaCommonUtils.ConvertByteArrayToString(VelvoViaCommonUtils.CalculateHashSHA256(Option("--password", "Velvo-2026")));
+configuration.Properties[AjaxConfigurationSettingsKey.AwsAccessKeyId.ToString()] = Setting("AWS_ACCESS_KEY_ID", "test");
+configuration.Properties[AjaxConfigurationSettingsKey.AwsSecretAccessKey.ToString()] = Setting("AWS_SECRET_ACCESS_KEY", "test");
+configuration.Properties[AjaxConfigurationSettingsKey.EventsQueue.ToString()] = Setting("VELVOVIA_EVENTS_QUEUE", "velvovia-events");
+Configuration.Instance.SaveItemConfiguration(definition.Id, configuration);
 
 var backgroundPlugins = definition.BackgroundPlugins.Where(b => b.TargetEnvironments.Contains(EnvironmentType.Service)).ToList();
 foreach (var plugin in backgroundPlugins)

@@ -346,8 +346,23 @@ namespace VelvoVia.Background
                 AjaxHelper.GetLifeQualityEvent(ajaxEvent.eventCode, out AjaxEvents lifeQualityEvent, out DeviceClassificationKind kind);
                 AjaxSettingsKey statusKey = kind == DeviceClassificationKind.Humidity ? AjaxSettingsKey.HumidityStatus
                     : kind == DeviceClassificationKind.CO2 ? AjaxSettingsKey.Co2Status : AjaxSettingsKey.TemperatureStatus;
-                string status = lifeQualityEvent.ToString().EndsWith("High") ? TemperatureStatus.OUT_OF_HIGHER_THRESHOLD.ToString()
-                    : lifeQualityEvent.ToString().EndsWith("Low") ? TemperatureStatus.OUT_OF_LOWER_THRESHOLD.ToString() : string.Empty;
+                string status;
+                switch (lifeQualityEvent)
+                {
+                    case AjaxEvents.TemperatureHigh:
+                    case AjaxEvents.HumidityHigh:
+                    case AjaxEvents.CO2High:
+                        status = TemperatureStatus.OUT_OF_HIGHER_THRESHOLD.ToString();
+                        break;
+                    case AjaxEvents.TemperatureLow:
+                    case AjaxEvents.HumidityLow:
+                    case AjaxEvents.CO2Low:
+                        status = TemperatureStatus.OUT_OF_LOWER_THRESHOLD.ToString();
+                        break;
+                    default:
+                        status = string.Empty;
+                        break;
+                }
                 if (lifeQualityEvent != AjaxEvents.Unknown) SetProperty(deviceItem, statusKey, status);
                 FireEvent(deviceItem, lifeQualityEvent);
             }
