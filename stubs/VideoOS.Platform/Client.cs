@@ -87,6 +87,11 @@ namespace VideoOS.Platform.Client
             _viewItems[index] = (plugin.Id, string.Join(";", properties));
         }
 
+        public void RestoreBuiltinViewItem(int index, Guid builtinId, string configurationString)
+        {
+            _viewItems[index] = (builtinId, configurationString);
+        }
+
         public Guid ViewItemId(int index) => _viewItems.TryGetValue(index, out var v) ? v.Id : Guid.Empty;
 
         public string ViewItemConfigurationString(int index) => _viewItems.TryGetValue(index, out var v) ? v.Configuration : null;
@@ -94,6 +99,8 @@ namespace VideoOS.Platform.Client
 
     public abstract class WorkSpacePlugin
     {
+        // What SaveProperties keeps for the next Smart Client session, by work space id
+        private static readonly Dictionary<Guid, Dictionary<string, string>> _savedProperties = new Dictionary<Guid, Dictionary<string, string>>();
         private readonly Dictionary<string, string> _properties = new Dictionary<string, string>();
 
         public abstract Guid Id { get; }
@@ -106,9 +113,15 @@ namespace VideoOS.Platform.Client
         public ViewAndLayoutItem ViewAndLayoutItem { get; } = new ViewAndLayoutItem();
         public object Notification { get; set; }
 
-        public void LoadProperties(bool createIfNotExist) { }
+        public void LoadProperties(bool createIfNotExist)
+        {
+            if (_savedProperties.TryGetValue(Id, out var saved))
+                foreach (var property in saved) _properties[property.Key] = property.Value;
+        }
+
+        public string GetProperty(string key) => _properties.TryGetValue(key, out var value) ? value : null;
         public void SetProperty(string key, string value) { _properties[key] = value; }
-        public void SaveProperties(bool global) { }
+        public void SaveProperties(bool global) { _savedProperties[Id] = new Dictionary<string, string>(_properties); }
     }
 
     public class ViewItemToolbarPlaceDefinition

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using VelvoVia.Client;
@@ -77,7 +78,15 @@ namespace VelvoVia.Tests
             Assert.Equal(ViewAndLayoutItem.CameraBuiltinId, workSpace.ViewAndLayoutItem.ViewItemId(0));
             Assert.Equal(VelvoViaDefinition.VelvoViaWorkSpaceViewItemPluginId, workSpace.ViewAndLayoutItem.ViewItemId(1));
             Assert.Equal(ViewAndLayoutItem.HTMLBuiltinId, workSpace.ViewAndLayoutItem.ViewItemId(2));
+
+            // the camera the user chose is still there when the Smart Client starts again
+            workSpace.ViewAndLayoutItem.InsertBuiltinViewItem(0, ViewAndLayoutItem.CameraBuiltinId, new Dictionary<string, string> { { "CameraId", Guid.NewGuid().ToString() } });
+            workSpace.ViewItemConfigurationModified(0);
             workSpace.Close();
+            var restarted = new VelvoViaWorkSpacePlugin();
+            restarted.Init();
+            Assert.Equal(workSpace.ViewAndLayoutItem.ViewItemConfigurationString(0), restarted.ViewAndLayoutItem.ViewItemConfigurationString(0));
+            restarted.Close();
         }
 
         [Fact]

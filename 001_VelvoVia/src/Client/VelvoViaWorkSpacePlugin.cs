@@ -55,11 +55,14 @@ namespace VelvoVia.Client
             ViewAndLayoutItem.Name = Name;
 
             // set viewitem into each position of the layout
-            // in this work space the camera used is the first one we find in the configuration.
+            // in this work space the camera used is the one the user saved, else the first one we find in the configuration.
             var camera = FindAnyCamera(Configuration.Instance.GetItemsByKind(Kind.Camera));
             Dictionary<string, string> properties = new Dictionary<string, string>();
             properties.Add("CameraId", camera == null ? Guid.Empty.ToString() : camera.FQID.ObjectId.ToString());
             ViewAndLayoutItem.InsertBuiltinViewItem(0, VideoOS.Platform.Client.ViewAndLayoutItem.CameraBuiltinId, properties);
+            string savedCamera = GetProperty("Camera0");
+            if (savedCamera != null)
+                ViewAndLayoutItem.RestoreBuiltinViewItem(0, VideoOS.Platform.Client.ViewAndLayoutItem.CameraBuiltinId, savedCamera);
 
             ViewAndLayoutItem.InsertViewItemPlugin(1, new VelvoViaWorkSpaceViewItemPlugin(), new Dictionary<string, string>());
 
