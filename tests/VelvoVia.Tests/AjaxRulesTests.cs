@@ -107,6 +107,9 @@ namespace VelvoVia.Tests
             AjaxHelper.GetAjaxEvent(EventTypeV2.FUNCTION_RECOVERED, "not a code", ref connected, ref bypass, ref malfunction, ref lastAlarmTime, out specific, out generic);
             Assert.Equal((AjaxEvents.Unknown, AjaxEvents.DeviceFunctionRecovered), (specific, generic));
             Assert.False(malfunction);
+
+            // an event code is read by its name
+            Assert.Equal("M_06_23", System.Text.Json.JsonSerializer.Deserialize<EventCode>("\"M_06_23\"").ToString());
         }
 
         [Fact]

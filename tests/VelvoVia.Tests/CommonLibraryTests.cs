@@ -1,6 +1,7 @@
 using System.Linq;
 using VelvoVia.Common.AWS.SQS;
 using VelvoVia.Common.AWS.SQS.Models;
+using VelvoVia.Common.Ajax.Client.API;
 using VelvoVia.Common.Ajax.Manager;
 using VelvoVia.Common.Definitions.Device;
 using VelvoVia.Common.Definitions.Group;
@@ -28,6 +29,11 @@ namespace VelvoVia.Tests
             Assert.Equal(5, devices.Count);
             Assert.Equal(DeviceType.DoorProtect, devices.First(d => d.id == StandIns.DoorId).model.deviceType);
             Assert.All(ajaxManager.GetHubGeneralDevices(hub.id), d => Assert.Null(d.model));
+
+            var ajaxClient = new AjaxClient(StandIns.ApiKey, StandIns.User, StandIns.Hash(StandIns.Password));
+            Assert.True(ajaxClient.Login());
+            Assert.Equal(StandIns.DoorId, ajaxClient.GetHubDevice(hub.id, StandIns.DoorId).id);
+            Assert.Null(ajaxClient.GetHubDevice(hub.id, "FFFFFFFF"));
         }
 
         [Fact]
@@ -42,15 +48,17 @@ namespace VelvoVia.Tests
         {
             var ajaxManager = StandIns.SignedInAjaxManager();
 
-            ajaxManager.SendHubArmingCommand(StandIns.HubId, HubArmingCommand.ARM, false);
+            Assert.NotNull(ajaxManager.SendHubArmingCommand(StandIns.HubId, HubArmingCommand.ARM, false));
             Assert.Equal(HubState.ARMED, ajaxManager.GetHubInfo(StandIns.HubId).state);
             ajaxManager.SendHubArmingCommand(StandIns.HubId, HubArmingCommand.DISARM, false);
             Assert.Equal(HubState.DISARMED, ajaxManager.GetHubInfo(StandIns.HubId).state);
 
-            ajaxManager.SendGroupArmingCommand(StandIns.HubId, StandIns.GroupId, GroupArmingCommand.ARM, false);
+            Assert.NotNull(ajaxManager.SendGroupArmingCommand(StandIns.HubId, StandIns.GroupId, GroupArmingCommand.ARM, false));
             Assert.Equal(GroupState.ARMED, ajaxManager.GetHubGroups(StandIns.HubId).First(g => g.id == StandIns.GroupId).state);
             ajaxManager.SendGroupArmingCommand(StandIns.HubId, StandIns.GroupId, GroupArmingCommand.DISARM, false);
             Assert.Equal(GroupState.DISARMED, ajaxManager.GetHubGroups(StandIns.HubId).First(g => g.id == StandIns.GroupId).state);
+            Assert.Null(ajaxManager.SendHubArmingCommand("FFFFFFFF", HubArmingCommand.ARM, false));
+            Assert.Null(ajaxManager.SendGroupArmingCommand(StandIns.HubId, "FFFFFFFF", GroupArmingCommand.ARM, false));
 
             Assert.True(ajaxManager.SendDeviceCommand(StandIns.HubId, StandIns.RelayId, DeviceCommandType.SWITCH_ON, DeviceType.Relay));
             Assert.Equal("SWITCHED_ON", ajaxManager.GetHubDevices(StandIns.HubId).First(d => d.id == StandIns.RelayId).model.switchState.Single());

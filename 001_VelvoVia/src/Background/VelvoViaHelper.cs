@@ -38,11 +38,15 @@ namespace VelvoVia.Background
             switch (type)
             {
                 case AjaxItemType.Hub when Enum.TryParse(command, out HubCommands hubCommand):
-                    ajaxManager.SendHubArmingCommand(id, hubCommand == HubCommands.Disarm ? HubArmingCommand.DISARM : HubArmingCommand.ARM, hubCommand == HubCommands.ArmForced);
-                    break;
+                    if (ajaxManager.SendHubArmingCommand(id, hubCommand == HubCommands.Disarm ? HubArmingCommand.DISARM : HubArmingCommand.ARM, hubCommand == HubCommands.ArmForced) != null)
+                        break;
+                    Logger.LogError(LogSources.MilestonePlugin_Background_ActionManager, $"Command '{command}' refused for hub '{id}'");
+                    return;
                 case AjaxItemType.Group when Enum.TryParse(command, out GroupCommands groupCommand):
-                    ajaxManager.SendGroupArmingCommand(hubId, id, groupCommand == GroupCommands.Disarm ? GroupArmingCommand.DISARM : GroupArmingCommand.ARM, groupCommand == GroupCommands.ArmForced);
-                    break;
+                    if (ajaxManager.SendGroupArmingCommand(hubId, id, groupCommand == GroupCommands.Disarm ? GroupArmingCommand.DISARM : GroupArmingCommand.ARM, groupCommand == GroupCommands.ArmForced) != null)
+                        break;
+                    Logger.LogError(LogSources.MilestonePlugin_Background_ActionManager, $"Command '{command}' refused for group '{id}' of hub '{hubId}'");
+                    return;
                 case AjaxItemType.Device when Enum.TryParse(command, out DeviceCommands deviceCommand):
                     DeviceCommandType deviceCommandType;
                     switch (deviceCommand)

@@ -163,7 +163,7 @@ namespace VelvoVia.Common.Logging
             {
                 try
                 {
-                    for (int i = 0; i < (message.Length / MAX_CHARACTERS_ALLOWED_IN_EVENTLOG) + 1; i++)
+                    for (int i = 0; i == 0 || i * MAX_CHARACTERS_ALLOWED_IN_EVENTLOG < message.Length; i++)
                     {
                         string substring = message.Substring(i * MAX_CHARACTERS_ALLOWED_IN_EVENTLOG,
                             Math.Min(MAX_CHARACTERS_ALLOWED_IN_EVENTLOG, message.Length - i * MAX_CHARACTERS_ALLOWED_IN_EVENTLOG));
@@ -216,7 +216,12 @@ namespace VelvoVia.Common.Logging
             {
                 try
                 {
-                    GetEventLog(source).WriteEntry(message, EventLogEntryType.Error);
+                    for (int i = 0; i == 0 || i * MAX_CHARACTERS_ALLOWED_IN_EVENTLOG < message.Length; i++)
+                    {
+                        string substring = message.Substring(i * MAX_CHARACTERS_ALLOWED_IN_EVENTLOG,
+                            Math.Min(MAX_CHARACTERS_ALLOWED_IN_EVENTLOG, message.Length - i * MAX_CHARACTERS_ALLOWED_IN_EVENTLOG));
+                        GetEventLog(source).WriteEntry(substring, EventLogEntryType.Error);
+                    }
                 }
                 catch (Exception ex)
                 {

@@ -85,7 +85,7 @@ public enum EventCode
     [Description("{HUB_NAME}: detector view blocked, check {EVENT_SOURCE_EVENT_NAME} in {EVENT_ROOM_NAME}")]
     M_06_22, // detector | 06_22 | Masking detection: | mb
     [Description("{HUB_NAME}: detector view unblocked, {EVENT_SOURCE_EVENT_NAME} in {EVENT_ROOM_NAME}")]
-    M_06_22_copy_copy, // detector | 06_23 | Masking detection finished: | we
+    M_06_23, // detector | 06_23 | Masking detection finished: | we
     [Description("Updating your {EVENT_SOURCE_EVENT_NAME} firmware")]
     M_07_10, // General | 07_10 | Firmware update started: | fu
     [Description("Updating your {EVENT_SOURCE_EVENT_NAME} firmware")]

@@ -88,7 +88,7 @@ namespace VelvoVia.Common.Ajax.Client.API
 		public List<HubInfoSimple> GetHubs()
 		{
 			ResponseData responseData = MakeRequest(HttpMethod.Get, $"api/user/{_userId}/hubs");
-			ParseResponseBody(responseData, out List<HubInfoSimple> hubInfo);
+			if (!ParseResponseBody(responseData, out List<HubInfoSimple> hubInfo)) hubInfo = null;
 			return hubInfo;
 		}
 
@@ -109,7 +109,7 @@ namespace VelvoVia.Common.Ajax.Client.API
 		public DeviceInfo GetHubDevice(string hubId, string deviceId)
 		{
 			ResponseData responseData = MakeRequest(HttpMethod.Get, $"api/user/{_userId}/hubs/{hubId}/devices/{deviceId}");
-			ParseResponseBody(responseData, out DeviceInfo device);
+			if (!ParseResponseBody(responseData, out DeviceInfo device)) device = null;
 			return device;
 		}
 
@@ -130,14 +130,14 @@ namespace VelvoVia.Common.Ajax.Client.API
 		public HubCommandResponseData SendHubCommand(string hubId, HubCommand data)
 		{
 			ResponseData responseData = MakeRequest(HttpMethod.Put, $"api/user/{_userId}/hubs/{hubId}/commands/arming", JsonSerializer.Serialize(data));
-			ParseResponseBody(responseData, out HubCommandResponseData hubCommandResponse);
+			if (!ParseResponseBody(responseData, out HubCommandResponseData hubCommandResponse)) hubCommandResponse = null;
 			return hubCommandResponse;
 		}
 
 		public GroupCommandResponseData SendGroupCommand(string hubId, string groupId, GroupCommand data)
 		{
 			ResponseData responseData = MakeRequest(HttpMethod.Put, $"api/user/{_userId}/hubs/{hubId}/groups/{groupId}/commands/arming", JsonSerializer.Serialize(data));
-			ParseResponseBody(responseData, out GroupCommandResponseData groupCommandResponse);
+			if (!ParseResponseBody(responseData, out GroupCommandResponseData groupCommandResponse)) groupCommandResponse = null;
 			return groupCommandResponse;
 		}
 
