@@ -79,17 +79,18 @@ namespace VideoOS.Platform.Client
 
         public void InsertBuiltinViewItem(int index, Guid builtinId, Dictionary<string, string> properties)
         {
-            _viewItems[index] = (builtinId, string.Join(";", properties));
+            _viewItems[index] = (builtinId, builtinId + ";" + string.Join(";", properties));
         }
 
         public void InsertViewItemPlugin(int index, ViewItemPlugin plugin, Dictionary<string, string> properties)
         {
-            _viewItems[index] = (plugin.Id, string.Join(";", properties));
+            _viewItems[index] = (plugin.Id, plugin.Id + ";" + string.Join(";", properties));
         }
 
-        public void RestoreBuiltinViewItem(int index, Guid builtinId, string configurationString)
+        // The configuration string starts with the view item's id, as ViewItemConfigurationString gives it
+        public void InsertViewItem(int index, string configurationString)
         {
-            _viewItems[index] = (builtinId, configurationString);
+            _viewItems[index] = (Guid.Parse(configurationString.Split(';')[0]), configurationString);
         }
 
         public Guid ViewItemId(int index) => _viewItems.TryGetValue(index, out var v) ? v.Id : Guid.Empty;

@@ -61,8 +61,8 @@ namespace VelvoVia.Client
             properties.Add("CameraId", camera == null ? Guid.Empty.ToString() : camera.FQID.ObjectId.ToString());
             ViewAndLayoutItem.InsertBuiltinViewItem(0, VideoOS.Platform.Client.ViewAndLayoutItem.CameraBuiltinId, properties);
             string savedCamera = GetProperty("Camera0");
-            if (savedCamera != null)
-                ViewAndLayoutItem.RestoreBuiltinViewItem(0, VideoOS.Platform.Client.ViewAndLayoutItem.CameraBuiltinId, savedCamera);
+            if (!string.IsNullOrWhiteSpace(savedCamera))
+                ViewAndLayoutItem.InsertViewItem(0, savedCamera);
 
             ViewAndLayoutItem.InsertViewItemPlugin(1, new VelvoViaWorkSpaceViewItemPlugin(), new Dictionary<string, string>());
 
