@@ -25,7 +25,7 @@ namespace VelvoVia.Client
         public override void Init()
         {
             _configItemsComboBox.ItemsSource = _viewItemManager.ConfigItems;
-            _configItemsComboBox.SelectedItem = _viewItemManager.ConfigItems?.FirstOrDefault(i => i.FQID.ObjectId == _viewItemManager.SomeId);
+            _configItemsComboBox.SelectedItem = _viewItemManager.ConfigItems?.FirstOrDefault(i => i.FQID.ObjectId == _viewItemManager.SelectedId);
         }
 
         public override void Close()
@@ -35,7 +35,7 @@ namespace VelvoVia.Client
         private void ConfigItemsComboBox_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
             if (_configItemsComboBox.SelectedItem is Item item)
-                _viewItemManager.SomeId = item.FQID.ObjectId;
+                _viewItemManager.SelectedId = item.FQID.ObjectId;
         }
     }
 }

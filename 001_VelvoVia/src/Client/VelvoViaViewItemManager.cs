@@ -13,8 +13,8 @@ namespace VelvoVia.Client
     {
         #region Private fields
 
-        private Guid _someid;
-        private string _someName;
+        private Guid _selectedId;
+        private string _selectedName;
 
         private List<Item> _configItems;
         #endregion
@@ -35,7 +35,7 @@ namespace VelvoVia.Client
 
             if (selectedItemSetting != null&&_configItems!=null)
             {
-                SomeId = new Guid(selectedItemSetting);
+                SelectedId = new Guid(selectedItemSetting);
             }
         }
 
@@ -61,21 +61,21 @@ namespace VelvoVia.Client
             }
         }
         
-        public Guid SomeId
+        public Guid SelectedId
         {
-            get => _someid;
+            get => _selectedId;
             set
             {
-                _someid = value;
-                SetProperty("SelectedGUID", _someid.ToString());
+                _selectedId = value;
+                SetProperty("SelectedGUID", _selectedId.ToString());
 
                 if (_configItems != null)
                 {
                    foreach(var item in _configItems)
                     {
-                        if(item.FQID.ObjectId==_someid)
+                        if(item.FQID.ObjectId==_selectedId)
                         {
-                            SomeName=item.Name;
+                            SelectedName=item.Name;
                         }
                     }
                 }
@@ -83,12 +83,12 @@ namespace VelvoVia.Client
             }
         }
 
-        public string SomeName
+        public string SelectedName
         {
-            get => _someName;
+            get => _selectedName;
             set
             {
-                _someName = value;
+                _selectedName = value;
 
             }
         }

@@ -60,7 +60,7 @@ namespace VelvoVia.Client
         public override void Init()
         {
             SetUpApplicationEventListeners();
-            _nameTextBlock.Text = _viewItemManager.SomeName;
+            _nameTextBlock.Text = _viewItemManager.SelectedName;
 
         }
 
@@ -111,7 +111,7 @@ namespace VelvoVia.Client
 
         private void ViewItemManagerPropertyChangedEvent(object sender, EventArgs e)
         {
-            _nameTextBlock.Text = _viewItemManager.SomeName;
+            _nameTextBlock.Text = _viewItemManager.SelectedName;
         }
 
 
