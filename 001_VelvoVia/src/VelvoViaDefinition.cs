@@ -30,7 +30,7 @@ namespace VelvoVia
         internal static Guid VelvoViaPluginId = new Guid("00000034-0000-0000-0000-000000000001");
         internal static Guid VelvoViaKind = new Guid("00000034-0000-0000-0000-000000000002");
         internal static Guid VelvoViaBackgroundPluginId = new Guid("00000034-0000-0000-0000-000000000003");
-        internal static Guid VelvoViaViewItemPlugin = new Guid("00000034-0000-0000-0000-000000000004");
+        internal static Guid VelvoViaViewItemPluginId = new Guid("00000034-0000-0000-0000-000000000004");
         internal static Guid VelvoViaViewItemToolbarPluginId = new Guid("00000034-0000-0000-0000-000000000005");
         internal static Guid VelvoViaWorkSpacePluginId = new Guid("00000034-0000-0000-0000-000000000006");
         internal static Guid VelvoViaWorkSpaceToolbarPluginId = new Guid("00000034-0000-0000-0000-000000000007");

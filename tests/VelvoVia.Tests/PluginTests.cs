@@ -57,7 +57,7 @@ namespace VelvoVia.Tests
             {
                 var definition = new VelvoViaDefinition();
                 definition.Init();
-                Assert.Equal(VelvoViaDefinition.VelvoViaViewItemPlugin, Assert.Single(definition.ViewItemPlugins).Id);
+                Assert.Equal(VelvoViaDefinition.VelvoViaViewItemPluginId, Assert.Single(definition.ViewItemPlugins).Id);
                 Assert.Equal(VelvoViaDefinition.VelvoViaWorkSpacePluginId, Assert.Single(definition.WorkSpacePlugins).Id);
                 Assert.Single(definition.ViewItemToolbarPlugins);
                 Assert.Single(definition.WorkSpaceToolbarPlugins);

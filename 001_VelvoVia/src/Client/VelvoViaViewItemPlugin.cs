@@ -32,7 +32,7 @@ namespace VelvoVia.Client
 
         #region Public properties
 
-        public override Guid Id => VelvoViaDefinition.VelvoViaViewItemPlugin;
+        public override Guid Id => VelvoViaDefinition.VelvoViaViewItemPluginId;
 
         public override Image Icon
         {
