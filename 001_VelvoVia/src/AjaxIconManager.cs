@@ -394,31 +394,31 @@ namespace VelvoVia
             return deviceDictionary;
         }
 
-        internal static void ChangeHubIconStatus(VideoOS.Platform.Item hubItem, AjaxState messageId, HubSubtype hubSubtype)
+        internal static void ChangeHubIconStatus(VideoOS.Platform.Item hubItem, AjaxState state, HubSubtype hubSubtype)
         {
             if (License.AjaxLicenseManager.Instance.LicenciaActiva)
             {
-                hubItem.MapIconKey = AjaxCommonDefinitions.Icons.GetHubIconKey(messageId, hubSubtype);
+                hubItem.MapIconKey = AjaxCommonDefinitions.Icons.GetHubIconKey(state, hubSubtype);
 
                 EventServerControl.Instance.ItemStatusChanged(hubItem);
             }
         }
 
-        internal static void ChangeDeviceIconStatus(VideoOS.Platform.Item zoneItem, AjaxState messageId, DeviceClassificationKind deviceKind)
+        internal static void ChangeDeviceIconStatus(VideoOS.Platform.Item zoneItem, AjaxState state, DeviceClassificationKind deviceKind)
         {
             if (License.AjaxLicenseManager.Instance.LicenciaActiva)
             {
-                zoneItem.MapIconKey = AjaxCommonDefinitions.Icons.GetDeviceIconKey(messageId, deviceKind);
+                zoneItem.MapIconKey = AjaxCommonDefinitions.Icons.GetDeviceIconKey(state, deviceKind);
 
                 EventServerControl.Instance.ItemStatusChanged(zoneItem);
             }
         }
 
-        internal static void ChangeIconStatus(VideoOS.Platform.Item item, AjaxState messageId, AjaxItemType itemType)
+        internal static void ChangeIconStatus(VideoOS.Platform.Item item, AjaxState state, AjaxItemType itemType)
         {
             if (License.AjaxLicenseManager.Instance.LicenciaActiva)
             {
-                item.MapIconKey = AjaxCommonDefinitions.Icons.GetIconKey(messageId, itemType);
+                item.MapIconKey = AjaxCommonDefinitions.Icons.GetIconKey(state, itemType);
 
                 EventServerControl.Instance.ItemStatusChanged(item);
             }

@@ -55,10 +55,9 @@ namespace VelvoVia.Background
                     }
 
                     var id = ajaxItem.GetProperty(AjaxSettingsKey.ItemId);
-                    AjaxItemType type = (AjaxItemType)(-1);
-                    Enum.TryParse(ajaxItem.GetProperty(AjaxSettingsKey.ItemType), out type);
+                    Enum.TryParse(ajaxItem.GetProperty(AjaxSettingsKey.ItemType), out AjaxItemType type);
                     string hubId = string.Empty;
-                    if ((type == AjaxItemType.Group || type == AjaxItemType.Device))
+                    if (type == AjaxItemType.Group || type == AjaxItemType.Device)
                             hubId = ajaxItem.GetParent().GetProperty(AjaxSettingsKey.ItemId);
 
                     DeviceType deviceType=DeviceType.MotionProtectPlus;
@@ -98,7 +97,7 @@ namespace VelvoVia.Background
 
                 foreach (ActionData ad in AjaxCommonDefinitions.Actions.GetActions())
                 {          
-                    ActionDefinition actionDefintion = new ActionDefinition()
+                    ActionDefinition actionDefinition = new ActionDefinition()
                     {
                         Id = ad.ActionId,
                         Name = ad.ActionName,
@@ -113,7 +112,7 @@ namespace VelvoVia.Background
 
                     };
 
-                    actionDefinitionCollection.Add(actionDefintion);
+                    actionDefinitionCollection.Add(actionDefinition);
                 }
 
                 return actionDefinitionCollection;
