@@ -82,23 +82,23 @@ namespace VelvoVia.Common.Definitions
         {
             #region Methods
 
-            public static Guid GetIconKey(AjaxState messageId, AjaxItemType source)
+            public static Guid GetIconKey(AjaxState state, AjaxItemType source)
             {
-                return new Guid(string.Format(format: "{0}-{1}-{2}000000000{3}", GUID_AB, GUID_C_ICONS, (int)source, ((int)messageId).ToString(format: "00")));
+                return new Guid(string.Format(format: "{0}-{1}-{2}000000000{3}", GUID_AB, GUID_C_ICONS, (int)source, ((int)state).ToString(format: "00")));
             }
 
-            public static Guid GetHubIconKey(AjaxState messageId, HubSubtype hubSubtype)
+            public static Guid GetHubIconKey(AjaxState state, HubSubtype hubSubtype)
             {
-                var guid = string.Format(format: "{0}-{1}-{2}0000000{3}", GUID_AB, GUID_C_ICONS, (int)1, ((int)hubSubtype).ToString(format: "00"));
-                guid += ((int)messageId).ToString(format: "00");
+                var guid = string.Format(format: "{0}-{1}-{2}0000000{3}", GUID_AB, GUID_C_ICONS, (int)AjaxItemType.Hub, ((int)hubSubtype).ToString(format: "00"));
+                guid += ((int)state).ToString(format: "00");
 
                 return new Guid(guid);
             }
 
-            public static Guid GetDeviceIconKey(AjaxState messageId, DeviceClassificationKind deviceKind)
+            public static Guid GetDeviceIconKey(AjaxState state, DeviceClassificationKind deviceKind)
             {
-                var guid = string.Format(format: "{0}-{1}-{2}0000000{3}", GUID_AB, GUID_C_ICONS, (int)3, ((int)deviceKind).ToString(format: "00"));
-                guid += ((int)messageId).ToString(format: "00");
+                var guid = string.Format(format: "{0}-{1}-{2}0000000{3}", GUID_AB, GUID_C_ICONS, (int)AjaxItemType.Device, ((int)deviceKind).ToString(format: "00"));
+                guid += ((int)state).ToString(format: "00");
 
                 return new Guid(guid);
             }

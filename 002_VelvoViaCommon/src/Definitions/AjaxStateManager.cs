@@ -6,7 +6,7 @@ namespace VelvoVia.Common.Definitions
 {
     #region Events
     /// <summary>
-    /// Çlass to manage Ajax states
+    /// Class to manage Ajax states
     /// </summary>
     public class AjaxStateManager
     {
@@ -31,27 +31,21 @@ namespace VelvoVia.Common.Definitions
         /// <summary>
         /// Obtiene el id de un estado IO
         /// </summary>
-        /// <param name="messageId"></param>
+        /// <param name="state"></param>
         /// <returns></returns>
-        public static Guid GetGuidId(AjaxState messageId)
+        public static Guid GetGuidId(AjaxState state)
         {
-            string IO_validator1 = "00000034-0000-0000-0005-";
-            string IO_validator2 = ((int)messageId).ToString("000000000000");
-
-            string str_guid = $"{IO_validator1}{IO_validator2}";
-            Guid guid = new Guid(str_guid);
-
-            return guid;
+            return new Guid($"00000034-0000-0000-0005-{((int)state).ToString("000000000000")}");
         }
 
         /// <summary>
         /// Returns the IO value IDS relationed to the IO message ID
         /// </summary>
-        /// <param name="messageId"></param>
+        /// <param name="state"></param>
         /// <returns></returns>
-        public static List<Guid> GetSourceKinds(AjaxState messageId)
+        public static List<Guid> GetSourceKinds(AjaxState state)
         {
-            switch (messageId)
+            switch (state)
             {
                 // Hub
                 case AjaxState.Hub_Disabled:
@@ -84,7 +78,7 @@ namespace VelvoVia.Common.Definitions
 
                 // Pending to add case
                 default:
-                    throw new ApplicationException($"Pending to add event '{messageId.ToString()}' to configuration");
+                    throw new ApplicationException($"Pending to add event '{state}' to configuration");
             }
         }
     }

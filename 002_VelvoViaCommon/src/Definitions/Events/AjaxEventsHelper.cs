@@ -63,8 +63,7 @@ namespace VelvoVia.Common.Definitions.Events
                     break;
 
                 default:
-                    int eventValue = (int)ev;
-                    if (eventValue >= 63 && eventValue <= 66)
+                    if (ev >= AjaxEvents.DeviceActivated && ev <= AjaxEvents.DeviceTamperRecovered)
                         ret = true;
                     break;
             }
