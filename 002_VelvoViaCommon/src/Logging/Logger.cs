@@ -18,22 +18,22 @@ namespace VelvoVia.Common.Logging
         private static readonly Dictionary<LogSources, ILog> _log4netLogs = new Dictionary<LogSources, ILog>();
 
         private static bool _logInMilestone = true;
-        private static bool _logInEventViewver = false;
+        private static bool _logInEventViewer = false;
 
         private const int MAX_CHARACTERS_ALLOWED_IN_EVENTLOG = 32765;
 
-        private static Action<bool, string, string> _milestonLogMethod;
+        private static Action<bool, string, string> _milestoneLogMethod;
 
         public static void LogInMilestone(bool enableLog, Action<bool, string, string> milestoneLogMethod)
         {
             _logInMilestone = enableLog;
-            _milestonLogMethod = milestoneLogMethod;
+            _milestoneLogMethod = milestoneLogMethod;
         }
 
         public static bool LogInEventViewer
         {
-            get { return _logInEventViewver; }
-            set { _logInEventViewver = value; }
+            get { return _logInEventViewer; }
+            set { _logInEventViewer = value; }
         }
 
 
@@ -136,10 +136,10 @@ namespace VelvoVia.Common.Logging
             {
                 try
                 {
-                    if (_milestonLogMethod == null)
+                    if (_milestoneLogMethod == null)
                         LogException(LogSources.AjaxLogger, new Exception("Can't log into Milestone, it isn't initialized"), true);
                     else
-                        _milestonLogMethod(false, WHERE, source.ToString() + " - " + message);
+                        _milestoneLogMethod(false, WHERE, source.ToString() + " - " + message);
                 }
                 catch (Exception ex)
                 {
@@ -159,7 +159,7 @@ namespace VelvoVia.Common.Logging
             }
 
             //EventViewer Log
-            if (_logInEventViewver)
+            if (_logInEventViewer)
             {
                 try
                 {
@@ -189,10 +189,10 @@ namespace VelvoVia.Common.Logging
             {
                 try
                 {
-                    if (_milestonLogMethod == null)
+                    if (_milestoneLogMethod == null)
                         LogException(LogSources.AjaxLogger, new Exception("Can't log into Milestone, it isn't initialized"), true);
                     else
-                        _milestonLogMethod(true, WHERE, source.ToString() + " - " + message);
+                        _milestoneLogMethod(true, WHERE, source.ToString() + " - " + message);
                 }
                 catch (Exception ex)
                 {
@@ -212,7 +212,7 @@ namespace VelvoVia.Common.Logging
             }
 
             //EventViewer Log
-            if (_logInEventViewver)
+            if (_logInEventViewer)
             {
                 try
                 {
@@ -254,7 +254,7 @@ namespace VelvoVia.Common.Logging
             {
                 try
                 {
-                    if (_milestonLogMethod != null) _milestonLogMethod(true, WHERE, source.ToString() + " - " + exceptionsMessages);
+                    if (_milestoneLogMethod != null) _milestoneLogMethod(true, WHERE, source.ToString() + " - " + exceptionsMessages);
                 }
                 catch (Exception) { }
             }
@@ -268,7 +268,7 @@ namespace VelvoVia.Common.Logging
             catch (Exception) { }
 
             //EventViewer Log
-            if (_logInEventViewver)
+            if (_logInEventViewer)
             {
                 try
                 {

@@ -81,12 +81,12 @@ namespace VelvoVia.Common.AWS.SQS
         /// <returns></returns>
         public string GetQueueUrl(IAmazonSQS client, string queueName)
         {
-            var gqu = new GetQueueUrlRequest
+            var request = new GetQueueUrlRequest
             {
                 QueueName = queueName
             };
 
-            var response = client.GetQueueUrl(gqu);
+            var response = client.GetQueueUrl(request);
 
             return response.QueueUrl;
         }
