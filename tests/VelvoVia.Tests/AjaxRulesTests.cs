@@ -133,11 +133,11 @@ namespace VelvoVia.Tests
             string temperature = "", humidity = "", co2 = TemperatureStatus.OUT_OF_HIGHER_THRESHOLD.ToString();
             var device = new DeviceInfo { temperatureStatus = new List<string> { "OUT_OF_LOWER_THRESHOLD" }, humidityStatus = new List<string> { "OUT_OF_HIGHER_THRESHOLD" } };
 
-            AjaxHelper.GetAjaxLifeQualitytDeviceState(device, ref temperature, ref humidity, ref co2, out List<AjaxEvents> events);
+            AjaxHelper.GetAjaxLifeQualityDeviceState(device, ref temperature, ref humidity, ref co2, out List<AjaxEvents> events);
             Assert.Equal(new List<AjaxEvents> { AjaxEvents.TemperatureLow, AjaxEvents.HumidityHigh, AjaxEvents.CO2BackToNormal }, events);
             Assert.Equal(("OUT_OF_LOWER_THRESHOLD", "OUT_OF_HIGHER_THRESHOLD", ""), (temperature, humidity, co2));
 
-            AjaxHelper.GetAjaxLifeQualitytDeviceState(device, ref temperature, ref humidity, ref co2, out events);
+            AjaxHelper.GetAjaxLifeQualityDeviceState(device, ref temperature, ref humidity, ref co2, out events);
             Assert.Empty(events);
 
             AjaxHelper.GetLifeQualityEvent("M_47_25", out AjaxEvents ajaxEvent, out DeviceClassificationKind kind);

@@ -204,7 +204,7 @@ namespace VelvoVia.Background
                 string temperatureStatus = deviceItem.GetProperty(AjaxSettingsKey.TemperatureStatus);
                 string humidityStatus = deviceItem.GetProperty(AjaxSettingsKey.HumidityStatus);
                 string co2Status = deviceItem.GetProperty(AjaxSettingsKey.Co2Status);
-                AjaxHelper.GetAjaxLifeQualitytDeviceState(deviceInfo, ref temperatureStatus, ref humidityStatus, ref co2Status, out List<AjaxEvents> lifeQualityEvents);
+                AjaxHelper.GetAjaxLifeQualityDeviceState(deviceInfo, ref temperatureStatus, ref humidityStatus, ref co2Status, out List<AjaxEvents> lifeQualityEvents);
                 SetProperty(deviceItem, AjaxSettingsKey.TemperatureStatus, temperatureStatus);
                 SetProperty(deviceItem, AjaxSettingsKey.HumidityStatus, humidityStatus);
                 SetProperty(deviceItem, AjaxSettingsKey.Co2Status, co2Status);

@@ -108,7 +108,7 @@ namespace VelvoVia.Common.Helpers
             }
         }
 
-        public static void GetAjaxLifeQualitytDeviceState(Ajax.Models.DeviceInfo deviceInfo, ref string currentTemperatureStatus, ref string currentHumidityStatus, ref string currentCo2Status,
+        public static void GetAjaxLifeQualityDeviceState(Ajax.Models.DeviceInfo deviceInfo, ref string currentTemperatureStatus, ref string currentHumidityStatus, ref string currentCo2Status,
             out List<Definitions.Events.AjaxEvents> lifeQualityEvents)
         {
             lifeQualityEvents = new List<Definitions.Events.AjaxEvents>();
@@ -524,7 +524,7 @@ namespace VelvoVia.Common.Helpers
             }
         }
 
-        public static Definitions.Events.AjaxEvents _GetAjaxEvent(string eventCodeText)
+        public static Definitions.Events.AjaxEvents GetLifeQualityEvent(string eventCodeText)
         {
             EventCode code;
             if (!Enum.TryParse(eventCodeText, out code))

@@ -69,7 +69,7 @@ namespace VelvoVia.Common.Ajax.Manager
 			return _client.GetHubDevices(hubId); 
 		}
 
-		public List<DeviceInfo> GetHubDevices_(string hubId)
+		public List<DeviceInfo> GetHubDevicesInfo(string hubId)
 		{
 			List<DeviceInfo> output = new List<DeviceInfo>();
 			List<GeneralDeviceInfo> hubDevices = _client.GetHubGeneralDevices(hubId);
