@@ -256,11 +256,11 @@ namespace VelvoVia.Common.Helpers
             EventTypeV2 eventTypeV2 = @event.eventTypeV2;
             string eventCode = @event.eventCode;
 
-            if (eventCode == VelvoVia.Common.AWS.SQS.Models.EventCode.M_ABS_0A.ToString())
+            if (eventCode == EventCode.M_ABS_0A.ToString())
             {
                 ajaxState = AjaxState.Device_Isolated;
             }
-            else if (eventCode == VelvoVia.Common.AWS.SQS.Models.EventCode.M_ABS_0B.ToString())
+            else if (eventCode == EventCode.M_ABS_0B.ToString())
             {
                 ajaxState = AjaxState.Device_Normal;
             }
